@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SmallBasicFun
@@ -22,6 +23,8 @@ namespace SmallBasicFun
 
         private void Grade(params string[] values)
         {
+            var wrong = values.FirstOrDefault(value => Question1Reverse(value) != string.Concat(value.Reverse()));
+            MessageBox.Show(wrong == null ? "Right!" : "Wrong for \"" + wrong + "\"");
         }
     }
 }
