@@ -1,8 +1,9 @@
-// The test: prints each message box's text and closes the box.
+// Prints each message box's text, then closes it.
+using System.Reflection;
 using System.Windows.Forms;
 Application.Idle += (s, e) =>
 {
     var box = Application.OpenForms[0];
-    Console.WriteLine(box.GetType().GetField("msgbox_text", (System.Reflection.BindingFlags)36).GetValue(box));
+    Console.WriteLine(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
     box.Close();
 };
